@@ -1198,7 +1198,7 @@
                 ((*((Int32*)pSearchObj + 399)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 1600))) : null,
                 ((*((Int32*)pSearchObj + 528)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 2116))) : null,
                 ((*((Int32*)pSearchObj + 594)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 2380))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 2:
                 // Unlike the other kinds, column strings are read through a pointer stored at the
@@ -1223,7 +1223,7 @@
                 ((*((Int32*)pSearchObj + 41)) != -1) ? (*(short*)((byte*)pSearchObj + 168)) : (short)-1,
                 ((*((Int32*)pSearchObj + 43)) != -1) ? (*(short*)((byte*)pSearchObj + 176)) : (short)-1,
                 ((*((Int32*)pSearchObj + 45)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)(*(Int32*)((byte*)pSearchObj + 184)))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 3:
                 // Stat objects start their markers at index 5 (byte 20), not 6, so their first
@@ -1243,7 +1243,7 @@
                 ((*((Int32*)pSearchObj + 409)) != -1) ? (*(Int32*)((byte*)pSearchObj + 1640)) : -1,
                 ((*((Int32*)pSearchObj + 411)) != -1) ? (*(Int32*)((byte*)pSearchObj + 1648)) : -1,
                 ((*((Int32*)pSearchObj + 413)) != -1) ? (Module.CreateStringObject((sbyte*)((byte*)pSearchObj + 1656))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 4:
                 // Foreign-key strings are inline wide buffers spaced 264 bytes apart, from byte 24
@@ -1263,7 +1263,7 @@
                 ((*((Int32*)pSearchObj + 537)) != -1) ? (*(short*)((byte*)pSearchObj + 2152)) : (short)-1,
                 ((*((Int32*)pSearchObj + 539)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 2160))) : null,
                 ((*((Int32*)pSearchObj + 605)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 2424))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 5:
                 // Procedure objects share the table layout for their first three strings. Three
@@ -1279,7 +1279,7 @@
                 ((*((Int32*)pSearchObj + 210)) != -1) ? (*(short*)((byte*)pSearchObj + 844)) : (short)-1,
                 ((*((Int32*)pSearchObj + 212)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 852))) : null,
                 ((*((Int32*)pSearchObj + 341)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 1368))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 6:
                 // Procedure-column objects use the table offsets for their first four strings.
@@ -1300,7 +1300,7 @@
                 ((*((Int32*)pSearchObj + 348)) != -1) ? (*(short*)((byte*)pSearchObj + 1396)) : (short)-1,
                 ((*((Int32*)pSearchObj + 350)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 1404))) : null,
                 ((*((Int32*)pSearchObj + 479)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 1920))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             case 7:
                 // Kinds 7, 8 and 9, and any unknown kind, give null, so callers must handle a null
@@ -1321,11 +1321,91 @@
                 ((*((Int32*)pSearchObj + 203)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 816))) : null,
                 ((*((Int32*)pSearchObj + 533)) != -1) ? (*(short*)((byte*)pSearchObj + 2136)) : (short)-1,
                 ((*((Int32*)pSearchObj + 605)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)((byte*)pSearchObj + 2424))) : null,
-                pSearchObj);
+                (int)pSearchObj);
                 break;
             default:
                 return null;
             }
             return obj;
+        }
+    
+
+        /// <summary>
+        /// The native trace handle that InitInterop keeps.
+        /// </summary>
+        public static int interop_tm_Handle;
+
+        /// <summary>
+        /// The kind of a native search object (DAMOBJ_TYPE_*), held as the 32-bit int at byte 0.
+        /// </summary>
+        public unsafe static int GetSchemaType (int pSearchObj)
+        {
+            return *(Int32*)pSearchObj;
+        }
+
+        /// <summary>
+        /// The typed adds of ndam all come here. isAlias takes hCol as a column alias, isEx with
+        /// isRes as a result column number, isEx alone as a damex column, and none of them as a
+        /// column handle.
+        /// </summary>
+        private unsafe static int ndam_addValToRow (int hstmt, int hRow, int hCol, int iXoType, void* pColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            if (isAlias != 0)
+                return dam_addColAliasValToRow((void*)hstmt, (void*)hRow, (void*)hCol, iXoType, pColVal, lColValLen);
+            if (isEx != 0 && isRes != 0)
+                return damex_addResValToRow((void*)hstmt, (void*)hRow, hCol, iXoType, pColVal, lColValLen);
+            if (isEx != 0)
+                return damex_addColValToRow((void*)hstmt, (void*)hRow, (void*)hCol, iXoType, pColVal, lColValLen);
+            return dam_addValToRow((void*)hstmt, (void*)hRow, (void*)hCol, iXoType, pColVal, lColValLen);
+        }
+        public unsafe static int ndam_addBinaryValToRow (int hstmt, int hRow, int hCol, byte[] pColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            fixed (byte* p = pColVal)
+                return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_BINARY, p, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addCharValToRow (int hstmt, int hRow, int hCol, String pColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            fixed (char* p = pColVal)
+                return dam_addCharValToRow((void*)hstmt, (void*)hRow, (void*)hCol, oanet.sql.OaSqlConstants.XO_TYPE_CHAR, (ushort*)p, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addWCharValToRow (int hstmt, int hRow, int hCol, String pColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            fixed (char* p = pColVal)
+                return dam_addCharValToRow((void*)hstmt, (void*)hRow, (void*)hCol, oanet.sql.OaSqlConstants.XO_TYPE_WCHAR, (ushort*)p, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addIntValToRow (int hstmt, int hRow, int hCol, int iColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_INTEGER, &iColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addBigIntValToRow (int hstmt, int hRow, int hCol, long i64ColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_BIGINT, &i64ColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addShortValToRow (int hstmt, int hRow, int hCol, short sColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_SMALLINT, &sColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addTinyintValToRow (int hstmt, int hRow, int hCol, byte byColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_TINYINT, &byColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addBitValToRow (int hstmt, int hRow, int hCol, bool bColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            byte byColVal = (byte)(bColVal ? 1 : 0);
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_BIT, &byColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addFloatValToRow (int hstmt, int hRow, int hCol, float fColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_REAL, &fColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addDoubleValToRow (int hstmt, int hRow, int hCol, double dColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_DOUBLE, &dColVal, lColValLen, isAlias, isEx, isRes);
+        }
+        public unsafe static int ndam_addTimeStampValToRow (int hstmt, int hRow, int hCol, ref DateTime pColVal, int lColValLen, int isAlias, int isEx, int isRes)
+        {
+            _xo_tm xoTm;
+            ConvertDateTimeToXoTm(ref pColVal, &xoTm);
+            return ndam_addValToRow(hstmt, hRow, hCol, oanet.sql.OaSqlConstants.XO_TYPE_TIMESTAMP, &xoTm, lColValLen, isAlias, isEx, isRes);
         }
     }

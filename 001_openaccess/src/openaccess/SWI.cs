@@ -117,19 +117,19 @@ public class ndam {
     }
 
     public static unsafe int dam_addJoinRowSet(int hrowset, int hrow) {
-        return Module.dam_addJoinRowSet(hrowset, hrow);
+        return Module.dam_addJoinRowSet((void*)hrowset, (void*)hrow);
     }
     
     public static unsafe int dam_addOutputRow(int hstmt, int hRow) {
-        return Module.dam_addOutputRow(hstmt, hRow);
+        return Module.dam_addOutputRow((void*)hstmt, (void*)hRow);
     }
     
     public static unsafe int dam_addRowToRowSet(int hrowset, int hrow) {
-        return Module.dam_addRowToRowSet(hrowset, hrow);
+        return Module.dam_addRowToRowSet((void*)hrowset, (void*)hrow);
     }
     
     public static unsafe int dam_addRowToTable(int hstmt, int hRow) {
-        return Module.dam_addRowToTable(hstmt, hRow);
+        return Module.dam_addRowToTable((void*)hstmt, (void*)hRow);
     }
     
     public static int dam_addShortValToRow(int hstmt, int hRow, int hCol, short pColVal, int lColValLen) {
@@ -160,15 +160,15 @@ public class ndam {
     }
     
     public static unsafe int dam_allocOutputRow(int hstmt) {
-        return Module.dam_allocOutputRow(hstmt);
+        return (int)Module.dam_allocOutputRow((void*)hstmt);
     }
     
     public static unsafe int dam_allocRow(int hstmt) {
-        return Module.dam_allocRow(hstmt);
+        return (int)Module.dam_allocRow((void*)hstmt);
     }
     
     public static unsafe int dam_allocRowSet(int hstmt) {
-        return Module.dam_allocRowSet(hstmt);
+        return (int)Module.dam_allocRowSet((void*)hstmt);
     }
     
     /// <summary>
@@ -176,43 +176,43 @@ public class ndam {
     /// success cannot be checked from here.
     /// </summary>
     public static unsafe void dam_clearError(int hdbc, int hstmt) {
-        Module.dam_clearError(hdbc, hstmt);
+        Module.dam_clearError((void*)hdbc, (void*)hstmt);
     }
     
     public static unsafe int dam_compareCol(int hcol1, int hcol2) {
-        return Module.dam_compareCol(hcol1, hcol2);
+        return Module.dam_compareCol((void*)hcol1, (void*)hcol2);
     }
     
     public static unsafe int dam_copyRow(int hstmt, int hrow) {
-        return Module.dam_copyRow(hstmt, hrow);
+        return (int)Module.dam_copyRow((void*)hstmt, (void*)hrow);
     }
     
     /// <summary>
     /// Releases a row by handle. The handle must not be used again after this call.
     /// </summary>
     public static unsafe void dam_freeRow(int hRow) {
-        Module.dam_freeRow(hRow);
+        Module.dam_freeRow((void*)hRow);
     }
     
     /// <summary>
     /// Releases a row set by handle. The handle must not be used again after this call.
     /// </summary>
     public static unsafe void dam_freeRowSet(int hrowset) {
-        Module.dam_freeRowSet(hrowset);
+        Module.dam_freeRowSet((void*)hrowset);
     }
     
     /// <summary>
     /// Unlike the other free calls, this one returns a status from the native side.
     /// </summary>
     public static unsafe int dam_freeSetOfConditionList(int hset_of_condlist) {
-        return Module.dam_freeSetOfConditionList(hset_of_condlist);
+        return Module.dam_freeSetOfConditionList((void*)hset_of_condlist);
     }
     
     /// <summary>
     /// Releases a value by handle. The handle must not be used again after this call.
     /// </summary>
     public static unsafe void dam_freeVal(int hval) {
-        Module.dam_freeVal(hval);
+        Module.dam_freeVal((void*)hval);
     }
     
     /// <summary>
@@ -220,19 +220,19 @@ public class ndam {
     /// provider must fit in an int.
     /// </summary>
     public static unsafe int dam_getColByNum(int hstmt, int iColumn) {
-        return Module.dam_getColByNum(hstmt, iColumn);
+        return (int)Module.dam_getColByNum((void*)hstmt, iColumn);
     }
     
     public static unsafe int dam_getColInCond(int hcond) {
-        return Module.dam_getColInCond(hcond);
+        return (int)Module.dam_getColInCond((void*)hcond);
     }
     
     public static unsafe int dam_getColToSet(int hRowElem) {
-        return Module.dam_getColToSet(hRowElem);
+        return (int)Module.dam_getColToSet((void*)hRowElem);
     }
     
     public static unsafe int dam_getFirstCol(int hstmt, int iColType) {
-        return Module.dam_getFirstCol(hstmt, iColType);
+        return (int)Module.dam_getFirstCol((void*)hstmt, iColType);
     }
     
     /// <summary>
@@ -242,7 +242,7 @@ public class ndam {
     /// </summary>
     public static unsafe string dam_getFirstComment(int hstmt) {
         string ret = null;
-        ushort* nativeRet = Module.dam_getFirstCommentW(hstmt);
+        ushort* nativeRet = Module.dam_getFirstCommentW((void*)hstmt);
         if ((nativeRet != null)) {
             ret = Module.CreateStringObjectFromWstr(nativeRet);
         }
@@ -250,19 +250,19 @@ public class ndam {
     }
     
     public static unsafe int dam_getFirstCond(int hstmt, int hlist) {
-        return Module.dam_getFirstCond(hstmt, hlist);
+        return (int)Module.dam_getFirstCond((void*)hstmt, (void*)hlist);
     }
     
     public static unsafe int dam_getFirstCondList(int hset_of_condlist) {
-        return Module.dam_getFirstCondList(hset_of_condlist);
+        return (int)Module.dam_getFirstCondList((void*)hset_of_condlist);
     }
     
     public static unsafe int dam_getFirstIndexCol(int hIndex) {
-        return Module.dam_getFirstIndexCol(hIndex);
+        return (int)Module.dam_getFirstIndexCol((void*)hIndex);
     }
     
     public static unsafe int dam_getFirstInsertRow(int hstmt) {
-        return Module.dam_getFirstInsertRow(hstmt);
+        return (int)Module.dam_getFirstInsertRow((void*)hstmt);
     }
     
     /// <summary>
@@ -271,36 +271,36 @@ public class ndam {
     /// the native side reports for that handle.
     /// </summary>
     public static unsafe object dam_getFirstSchemaObject(int obj_list) {
-        int nativeRet = Module.dam_getFirstSchemaObjectW(obj_list);
+        int nativeRet = (int)Module.dam_getFirstSchemaObjectW((void*)obj_list);
         object ret = null;
         if ((nativeRet != 0)) {
-            ret = Module.CreateSchemaObjFromObjW(Module.GetSchemaType(nativeRet), nativeRet);
+            ret = Module.CreateSchemaObjFromObjW(Module.GetSchemaType(nativeRet), (void*)nativeRet);
         }
         return ret;
     }
     
     public static unsafe int dam_getFirstValExp(int hValExpList) {
-        return Module.dam_getFirstValExp(hValExpList);
+        return (int)Module.dam_getFirstValExp((void*)hValExpList);
     }
     
     public static unsafe int dam_getFirstValueSet(int hstmt, int hrow) {
-        return Module.dam_getFirstValueSet(hstmt, hrow);
+        return (int)Module.dam_getFirstValueSet((void*)hstmt, (void*)hrow);
     }
     
     public static unsafe int dam_getInputRow(int hstmt) {
-        return Module.dam_getInputRow(hstmt);
+        return (int)Module.dam_getInputRow((void*)hstmt);
     }
     
     public static unsafe int dam_getIP_hcol(int hstmt, int hcol) {
-        return Module.dam_getIP_hcol(hstmt, hcol);
+        return (int)Module.dam_getIP_hcol((void*)hstmt, (void*)hcol);
     }
     
     public static unsafe int dam_getIP_hstmt(int hstmt) {
-        return Module.dam_getIP_hstmt(hstmt);
+        return (int)Module.dam_getIP_hstmt((void*)hstmt);
     }
     
     public static unsafe int dam_getMemTree(int hstmt) {
-        return Module.dam_getMemTree(hstmt);
+        return (int)Module.dam_getMemTree((void*)hstmt);
     }
     
     /// <summary>
@@ -308,7 +308,7 @@ public class ndam {
     /// dam_getFirstCol is not passed again here.
     /// </summary>
     public static unsafe int dam_getNextCol(int hstmt) {
-        return Module.dam_getNextCol(hstmt);
+        return (int)Module.dam_getNextCol((void*)hstmt);
     }
     
     /// <summary>
@@ -317,7 +317,7 @@ public class ndam {
     /// </summary>
     public static unsafe string dam_getNextComment(int hstmt) {
         string ret = null;
-        ushort* nativeRet = Module.dam_getNextCommentW(hstmt);
+        ushort* nativeRet = Module.dam_getNextCommentW((void*)hstmt);
         if ((nativeRet != null)) {
             ret = Module.CreateStringObjectFromWstr(nativeRet);
         }
@@ -328,23 +328,23 @@ public class ndam {
     /// Takes the same hstmt and hlist that were passed to dam_getFirstCond.
     /// </summary>
     public static unsafe int dam_getNextCond(int hstmt, int hlist) {
-        return Module.dam_getNextCond(hstmt, hlist);
+        return (int)Module.dam_getNextCond((void*)hstmt, (void*)hlist);
     }
     
     public static unsafe int dam_getNextCondList(int hset_of_condlist) {
-        return Module.dam_getNextCondList(hset_of_condlist);
+        return (int)Module.dam_getNextCondList((void*)hset_of_condlist);
     }
     
     public static unsafe int dam_getNextIndexCol(int hIndex) {
-        return Module.dam_getNextIndexCol(hIndex);
+        return (int)Module.dam_getNextIndexCol((void*)hIndex);
     }
     
     public static unsafe int dam_getNextInsertRow(int hstmt) {
-        return Module.dam_getNextInsertRow(hstmt);
+        return (int)Module.dam_getNextInsertRow((void*)hstmt);
     }
     
     public static unsafe int dam_getNextJoinStmt(int hstmt_outer) {
-        return Module.dam_getNextJoinStmt(hstmt_outer);
+        return (int)Module.dam_getNextJoinStmt((void*)hstmt_outer);
     }
     
     /// <summary>
@@ -352,16 +352,16 @@ public class ndam {
     /// null.
     /// </summary>
     public static unsafe object dam_getNextSchemaObject(int obj_list) {
-        int nativeRet = Module.dam_getNextSchemaObjectW(obj_list);
+        int nativeRet = (int)Module.dam_getNextSchemaObjectW((void*)obj_list);
         object ret = null;
         if ((nativeRet != 0)) {
-            ret = Module.CreateSchemaObjFromObjW(Module.GetSchemaType(nativeRet), nativeRet);
+            ret = Module.CreateSchemaObjFromObjW(Module.GetSchemaType(nativeRet), (void*)nativeRet);
         }
         return ret;
     }
     
     public static unsafe int dam_getNextValExp(int hValExpList) {
-        return Module.dam_getNextValExp(hValExpList);
+        return (int)Module.dam_getNextValExp((void*)hValExpList);
     }
     
     /// <summary>
@@ -369,23 +369,23 @@ public class ndam {
     /// first call is carried on the statement.
     /// </summary>
     public static unsafe int dam_getNextValueSet(int hstmt) {
-        return Module.dam_getNextValueSet(hstmt);
+        return (int)Module.dam_getNextValueSet((void*)hstmt);
     }
     
     public static unsafe int dam_getQuery(int hstmt) {
-        return Module.dam_getQuery(hstmt);
+        return (int)Module.dam_getQuery((void*)hstmt);
     }
     
     public static unsafe int dam_getRestrictionList(int hstmt, int hcol) {
-        return Module.dam_getRestrictionList(hstmt, hcol);
+        return (int)Module.dam_getRestrictionList((void*)hstmt, (void*)hcol);
     }
     
     public static unsafe int dam_getSchemaObjectList(int hstmt, int iSchemaType) {
-        return Module.dam_getSchemaObjectList(hstmt, iSchemaType);
+        return (int)Module.dam_getSchemaObjectList((void*)hstmt, iSchemaType);
     }
     
     public static unsafe int dam_getTableStmt(int hstmt_outer, int iTableNum) {
-        return Module.dam_getTableStmt(hstmt_outer, iTableNum);
+        return (int)Module.dam_getTableStmt((void*)hstmt_outer, iTableNum);
     }
     
     /// <summary>
@@ -393,19 +393,19 @@ public class ndam {
     /// as expressions instead.
     /// </summary>
     public static unsafe int dam_getUpdateRow(int hstmt, int hTargetRow) {
-        return Module.dam_getUpdateRow(hstmt, hTargetRow);
+        return (int)Module.dam_getUpdateRow((void*)hstmt, (void*)hTargetRow);
     }
     
     public static unsafe int dam_getUpdateRowAsExp(int hstmt) {
-        return Module.dam_getUpdateRowAsExp(hstmt);
+        return (int)Module.dam_getUpdateRowAsExp((void*)hstmt);
     }
     
     public static unsafe int dam_getValueTypeOfExp(int pMemTree, int hValExpList, int hValExp) {
-        return Module.dam_getValueTypeOfExp(pMemTree, hValExpList, hValExp);
+        return Module.dam_getValueTypeOfExp((XM_Tree*)pMemTree, (void*)hValExpList, (void*)hValExp);
     }
     
     public static unsafe int dam_getViewQuery(int hstmt) {
-        return Module.dam_getViewQuery(hstmt);
+        return (int)Module.dam_getViewQuery((void*)hstmt);
     }
     
     /// <summary>
@@ -413,7 +413,7 @@ public class ndam {
     /// memory that stays fixed for the duration of the call.
     /// </summary>
     public static unsafe int dam_ip_ddl(int hdbc, int hstmt, int iStmtType, int* piNumResRows) {
-        return Module.dam_ip_ddl(hdbc, hstmt, iStmtType, piNumResRows);
+        return Module.dam_ip_ddl((void*)hdbc, (void*)hstmt, iStmtType, piNumResRows);
     }
     
     /// <summary>
@@ -426,11 +426,11 @@ public class ndam {
         if ((pIpSearchObj != null)) {
             handle_search_obj = ((oanet.sql.base_schemaobj)(pIpSearchObj)).getDamSearchObjHandle();
         }
-        return Module.dam_isSearchPatternObject(handle_search_obj);
+        return Module.dam_isSearchPatternObject((void*)handle_search_obj);
     }
     
     public static unsafe int dam_isTargetRow(int hstmt, int hRow) {
-        return Module.dam_isTargetRow(hstmt, hRow);
+        return Module.dam_isTargetRow((void*)hstmt, (void*)hRow);
     }
     
     /// <summary>
@@ -438,7 +438,7 @@ public class ndam {
     /// statement.
     /// </summary>
     public static unsafe int dam_isTargetRowForConditionList(int hstmt, int hRow, int hCondList) {
-        return Module.dam_isTargetRowForConditionList(hstmt, hRow, hCondList);
+        return Module.dam_isTargetRowForConditionList((void*)hstmt, (void*)hRow, (void*)hCondList);
     }
     
     /// <summary>
@@ -446,14 +446,14 @@ public class ndam {
     /// back for the same hstmt and hcol pair.
     /// </summary>
     public static unsafe int dam_setIP_hcol(int hstmt, int hcol, int ip_hcol) {
-        return Module.dam_setIP_hcol(hstmt, hcol, ip_hcol);
+        return Module.dam_setIP_hcol((void*)hstmt, (void*)hcol, (void*)ip_hcol);
     }
     
     /// <summary>
     /// Stores a provider value on the statement. dam_getIP_hstmt returns it for the same hstmt.
     /// </summary>
     public static unsafe void dam_setIP_hstmt(int hstmt, int ip_hstmt) {
-        Module.dam_setIP_hstmt(hstmt, ip_hstmt);
+        Module.dam_setIP_hstmt((void*)hstmt, (void*)ip_hstmt);
     }
     
     /// <summary>
@@ -461,7 +461,7 @@ public class ndam {
     /// defined by the native library.
     /// </summary>
     public static unsafe int dam_setOption(int iOptionType, int pObjectHandle, int iOption, int lOptionValue) {
-        return Module.dam_setOption(iOptionType, pObjectHandle, iOption, lOptionValue);
+        return Module.dam_setOption(iOptionType, (void*)pObjectHandle, iOption, lOptionValue);
     }
 
     // extension for binary, it uses multiple handle types
@@ -539,7 +539,7 @@ public class ndam {
     // extension, it uses multiple handle types
     public static unsafe int damex_addRowToTable(int hstmt, int hrow)
     {
-        return Module.damex_addRowToTable(hstmt, hrow);
+        return Module.damex_addRowToTable((void*)hstmt, (void*)hrow);
     }
 
     // extension for short, it uses multiple handle types
@@ -605,139 +605,139 @@ public class ndam {
     // extension, it uses multiple handle types
     public static unsafe int damex_allocRow(int hstmt)
     {
-        return Module.damex_allocRow(hstmt);
+        return (int)Module.damex_allocRow((void*)hstmt);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getColByNum(int hTable, int iColNum)
     {
-        return Module.damex_getColByNum(hTable, iColNum);
+        return (int)Module.damex_getColByNum((void*)hTable, iColNum);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstCaseElem(int hCaseElemList)
     {
-        return Module.damex_getFirstCaseElem(hCaseElemList);
+        return (int)Module.damex_getFirstCaseElem((void*)hCaseElemList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstCol(int hTable, int iColType)
     {
-        return Module.damex_getFirstCol(hTable, iColType);
+        return (int)Module.damex_getFirstCol((void*)hTable, iColType);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstColInList(int hColList)
     {
-        return Module.damex_getFirstColInList(hColList);
+        return (int)Module.damex_getFirstColInList((void*)hColList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstInsertRow(int hRowList)
     {
-        return Module.damex_getFirstInsertRow(hRowList);
+        return (int)Module.damex_getFirstInsertRow((void*)hRowList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstInsertValueExp(int hquery, int hrow)
     {
-        return Module.damex_getFirstInsertValueExp(hquery, hrow);
+        return (int)Module.damex_getFirstInsertValueExp((void*)hquery, (void*)hrow);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstTable(int hquery)
     {
-        return Module.damex_getFirstTable(hquery);
+        return (int)Module.damex_getFirstTable((void*)hquery);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getFirstValExp(int hValExpList)
     {
-        return Module.damex_getFirstValExp(hValExpList);
+        return (int)Module.damex_getFirstValExp((void*)hValExpList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextCaseElem(int hCaseElemList)
     {
-        return Module.damex_getNextCaseElem(hCaseElemList);
+        return (int)Module.damex_getNextCaseElem((void*)hCaseElemList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextCol(int hTable)
     {
-        return Module.damex_getNextCol(hTable);
+        return (int)Module.damex_getNextCol((void*)hTable);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextColInList(int hColList)
     {
-        return Module.damex_getNextColInList(hColList);
+        return (int)Module.damex_getNextColInList((void*)hColList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextInsertRow(int hRowList)
     {
-        return Module.damex_getNextInsertRow(hRowList);
+        return (int)Module.damex_getNextInsertRow((void*)hRowList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextInsertValueExp(int hquery)
     {
-        return Module.damex_getNextInsertValueExp(hquery);
+        return (int)Module.damex_getNextInsertValueExp((void*)hquery);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextTable(int hquery)
     {
-        return Module.damex_getNextTable(hquery);
+        return (int)Module.damex_getNextTable((void*)hquery);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getNextValExp(int hValExpList)
     {
-        return Module.damex_getNextValExp(hValExpList);
+        return (int)Module.damex_getNextValExp((void*)hValExpList);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getParentQuery(int hquery)
     {
-        return Module.damex_getParentQuery(hquery);
+        return (int)Module.damex_getParentQuery((void*)hquery);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getQuery(int hstmt)
     {
-        return Module.damex_getQuery(hstmt);
+        return (int)Module.damex_getQuery((void*)hstmt);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getQueryType(int hquery)
     {
-        return Module.damex_getQueryType(hquery);
+        return Module.damex_getQueryType((void*)hquery);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getSetOfConditionLists(int hquery, int iType)
     {
-        return Module.damex_getSetOfConditionLists(hquery, iType);
+        return (int)Module.damex_getSetOfConditionLists((void*)hquery, iType);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_getTableByNum(int hquery, int iTableNum)
     {
-        return Module.damex_getTableByNum(hquery, iTableNum);
+        return (int)Module.damex_getTableByNum((void*)hquery, iTableNum);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_isCorrelatedCol(int hcol)
     {
-        return Module.damex_isCorrelatedCol(hcol);
+        return Module.damex_isCorrelatedCol((void*)hcol);
     }
 
     // extension, it uses multiple handle types
     public static unsafe int damex_isTableSubQuery(int hTable)
     {
-        return Module.damex_isTableSubQuery(hTable);
+        return (int)Module.damex_isTableSubQuery((void*)hTable);
     }
 
     /// <summary>
@@ -746,12 +746,12 @@ public class ndam {
     /// </summary>
     public static unsafe int damex_getFirstTableQueryVal(int hquery)
     {
-        return Module.damex_getFirstTableQueryVal(hquery);
+        return (int)Module.damex_getFirstTableQueryVal((void*)hquery);
     }
 
     public static unsafe int damex_getNextTableQueryVal(int hquery)
     {
-        return Module.damex_getNextTableQueryVal(hquery);
+        return (int)Module.damex_getNextTableQueryVal((void*)hquery);
     }
 
 
