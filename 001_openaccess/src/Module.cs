@@ -4,6 +4,10 @@
 
     internal partial class Module
     {
+        /// <summary>
+        /// The native library that the externs bind to: the engine that hosts the provider.
+        /// </summary>
+        internal const string DamLib = "dam";
 
         /// <summary>
         /// The externs below bind directly to native functions by name.
@@ -75,18 +79,22 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_addErrorExW (void* p0, void* p1, ushort* p2, int p3, ushort* p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addJoinRowSet (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addOutputRow (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addRowToRowSet (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addRowToTable (void* p0, void* p1);
@@ -155,26 +163,32 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  _damobj_tableW* dam_new_damobj_tableW (XM_Tree* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_allocOutputRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_allocRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_allocRowSet (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_clearError (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_compareCol (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_copyRow (void* p0, void* p1);
@@ -251,6 +265,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_describeViewW (void* p0, ushort* p1, ushort* p2, ushort* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getViewQuery (void* p0);
@@ -262,14 +277,17 @@
         /// <summary>
         /// Memory from this tree is handed to the dam_new_* and value-creation functions above.
         /// </summary>
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  XM_Tree* dam_getMemTree (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_freeRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_freeSetOfConditionList (void* p0);
@@ -278,6 +296,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getColW (void* p0, ushort* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getColByNum (void* p0, int p1);
@@ -286,22 +305,27 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getColCount (void* p0, int p1, int* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getColInCond (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getColToSet (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstCol (void* p0, int p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstCond (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstCondList (void* p0);
@@ -314,10 +338,12 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getFirstGrantee (void* p0, sbyte* p1, sbyte* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstIndexCol (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstInsertRow (void* p0);
@@ -326,14 +352,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getFirstPrivilege (void* p0, int* p1, sbyte* p2, sbyte* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstSchemaObjectW (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstValExp (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getFirstValueSet (void* p0, void* p1);
@@ -350,14 +379,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getInfo (void* p0, void* p1, int p2, void* p3, int p4, int* p5);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getInputRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getIP_hcol (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getIP_hstmt (void* p0);
@@ -366,14 +398,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getJoinColValue (void* p0, void* p1, int p2, void** p3, int* p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextCol (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextCond (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextCondList (void* p0);
@@ -386,14 +421,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getNextGrantee (void* p0, sbyte* p1, sbyte* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextIndexCol (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextInsertRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextJoinStmt (void* p0);
@@ -402,14 +440,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getNextPrivilege (void* p0, int* p1, sbyte* p2, sbyte* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextSchemaObjectW (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextValExp (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getNextValueSet (void* p0);
@@ -426,6 +467,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getOrderByColW (void* p0, int p1, int* p2, ushort* p3, int* p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getQuery (void* p0);
@@ -438,6 +480,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getQueryNextResultValue (void* p0, int* p1, void** p2, int* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getRestrictionList (void* p0, void* p1);
@@ -446,6 +489,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getRole (void* p0, sbyte* p1, sbyte* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getSchemaObjectList (void* p0, int p1);
@@ -465,14 +509,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getTableSearchExp (void* p0, int p1, void** p2, int* p3, void** p4, int* p5);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getTableStmt (void* p0, int p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getUpdateRow (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* dam_getUpdateRowAsExp (void* p0);
@@ -481,6 +528,7 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getUser (void* p0, sbyte* p1, sbyte* p2, sbyte* p3, sbyte* p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_freeVal (void* p0);
@@ -497,22 +545,27 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getValueToSet (void* p0, int p1, void** p2, int* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_getValueTypeOfExp (XM_Tree* p0, void* p1, void* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_ip_ddl (void* p0, void* p1, int p2, int* p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_isSearchPatternObject (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_isTargetRow (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_isTargetRowForConditionList (void* p0, void* p1, void* p2);
@@ -521,14 +574,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_setInfo (void* p0, void* p1, int p2, void* p3, int p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_setIP_hcol (void* p0, void* p1, void* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_setIP_hstmt (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_setOption (int p0, void* p1, int p2, int p3);
@@ -561,10 +617,12 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_describeCaseValExp (void* p0, void** p1, void** p2, void** p3);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstCaseElem (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextCaseElem (void* p0);
@@ -581,10 +639,12 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextUpdateSet (void* p0, void** p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstValExp (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextValExp (void* p0);
@@ -593,22 +653,27 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void _tm_tracew (int p0, uint p1, sbyte* p2, int p3, ushort* p4);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int xo_make_array_type (int p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  ushort* dam_getFirstCommentW (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  ushort* dam_getNextCommentW (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_addRowToTable (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_allocRow (void* p0);
@@ -657,62 +722,77 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getColW (void* p0, ushort* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getColByNum (void* p0, int p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstCol (void* p0, int p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstColInList (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstInsertRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstInsertValueExp (void* p0, void* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstTable (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextCol (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextColInList (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextInsertRow (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextInsertValueExp (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextTable (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getParentQuery (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getQuery (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_getQueryType (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getSetOfConditionLists (void* p0, int p1);
@@ -721,10 +801,12 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getTableW (void* p0, ushort* p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getTableByNum (void* p0, int p1);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_isCorrelatedCol (void* p0);
@@ -737,14 +819,17 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_describeDataChainVal (void* p0, void** p1, int* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_isTableSubQuery (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getFirstTableQueryVal (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void* damex_getNextTableQueryVal (void* p0);
@@ -753,10 +838,12 @@
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_describeValExpExW (void* p0, ushort* p1, int* p2);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  void dam_freeRowSet (void* p0);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addValToRow (void* p0, void* p1, void* p2, int p3, void* p4, int p5);
@@ -824,18 +911,22 @@
         /// <summary>
         /// Character values are passed as wide strings with explicit length and type arguments.
         /// </summary>
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addCharValToRow (void* p0, void* p1, void* p2, int p3, ushort* p4, int p5, int p6, int p7, int p8);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_addResValToRow (void* p0, void* p1, int p2, int p3, void* p4, int p5);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int damex_addColValToRow (void* p0, void* p1, void* p2, int p3, void* p4, int p5);
 
+        [System.Runtime.InteropServices.DllImport(DamLib)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
         public static unsafe extern  int dam_addColAliasValToRow (void* p0, void* p1, void* p2, int p3, void* p4, int p5);
