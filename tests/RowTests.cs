@@ -31,3 +31,88 @@ public class RowTests
             + "c:BIN/-2/2=cafe; c:W/-8/3=Zoë; c:TS/11/40=2021-02-03 14:05:09.250000000\n", Text(stmt, ROWS));
     }
 }
+
+public class RowRuleTests
+{
+    [Fact]
+    public void EachAddressingFormLandsOnItsTarget()
+    {
+        int stmt = Statement(("ID", XO_TYPE_INTEGER, 1), ("NAME", XO_TYPE_CHAR, 1));
+        int alias = host_new(stmt, ITEMS, K_ALIAS, 1, 0, 0, "ALIAS_ID");
+        int row = ndam.damex_allocRow(stmt), id = ndam.dam_getColByNum(stmt, 1), name = ndam.dam_getColByNum(stmt, 2);
+        ndam.dam_addColAliasIntValToRow(stmt, row, alias, 1, 4);
+        ndam.damex_addIntColValToRow(stmt, row, id, 2, 4);
+        ndam.damex_addIntResValToRow(stmt, row, 2, 3, 4);
+        ndam.dam_addColAliasCharValToRow(stmt, row, alias, "a", XO_NTS);
+        ndam.damex_addCharColValToRow(stmt, row, name, "b", XO_NTS);
+        ndam.damex_addWCharResValToRow(stmt, row, 1, "c", XO_NTS);
+        Assert.Equal(DAM_SUCCESS, ndam.damex_addRowToTable(stmt, row));
+        Assert.Equal("a:ALIAS_ID/4/4=1; x:ID/4/4=2; r:2/4/4=3; a:ALIAS_ID/1/1=a; x:NAME/1/1=b; r:1/-8/1=c\n", Text(stmt, ROWS));
+        Assert.Equal(DAM_FAILURE, ndam.dam_addIntValToRow(stmt, row, 0, 1, 4));
+    }
+
+    [Fact]
+    public void LengthsTellTerminatedExplicitAndNullApart()
+    {
+        int stmt = Statement(("NAME", XO_TYPE_CHAR, 1));
+        int row = ndam.dam_allocRow(stmt), name = ndam.dam_getColByNum(stmt, 1);
+        ndam.dam_addCharValToRow(stmt, row, name, "Annabel", XO_NTS);
+        ndam.dam_addCharValToRow(stmt, row, name, "Annabel", 3);
+        ndam.dam_addCharValToRow(stmt, row, name, "Annabel", XO_NULL_DATA);
+        ndam.dam_addWCharValToRow(stmt, row, name, null, XO_NTS);
+        ndam.dam_addBinaryValToRow(stmt, row, name, new byte[] { 1, 2, 3 }, 2);
+        ndam.dam_addIntValToRow(stmt, row, name, 5, XO_NULL_DATA);
+        Assert.Equal("c:NAME/1/7=Annabel; c:NAME/1/3=Ann; c:NAME/1/-1=NULL; c:NAME/-8/-1=NULL; c:NAME/-2/2=0102; c:NAME/4/-1=NULL", Text(row));
+    }
+
+    [Fact]
+    public void CopyRowCopiesValuesAndFreeRowFrees()
+    {
+        int stmt = Statement(("ID", XO_TYPE_INTEGER, 1));
+        int row = ndam.dam_allocRow(stmt);
+        ndam.dam_addIntValToRow(stmt, row, ndam.dam_getColByNum(stmt, 1), 9, 4);
+        int copy = ndam.dam_copyRow(stmt, row);
+        ndam.dam_freeRow(row);
+        Assert.Equal(("c:ID/4/4=9", "freed"), (Text(copy), Text(row)));
+        Assert.Equal(DAM_FAILURE, ndam.dam_addRowToTable(stmt, row));
+    }
+}
+
+public class ProcedureAndRowSetTests
+{
+    [Fact]
+    public void ProcedureRowsGoToTheOutput()
+    {
+        int stmt = Statement(("IN_ID", XO_TYPE_INTEGER, 0), ("OUT_NAME", XO_TYPE_CHAR, DAM_COL_IN_OUTPUT));
+        int input = host_new(stmt, ITEMS, K_ROW, 0, 0, 0, null);
+        Val(input, VALUES, ndam.dam_getColByNum(stmt, 1), 7);
+        host_link(stmt, L_INPUT, input);
+        Assert.Equal("c:IN_ID/4/4=7", Text(ndam.dam_getInputRow(stmt)));
+        for (int i = 0; i < 2; i++)
+        {
+            int row = ndam.dam_allocOutputRow(stmt);
+            ndam.dam_addCharValToRow(stmt, row, ndam.dam_getFirstCol(stmt, DAM_COL_IN_OUTPUT), "n" + i, XO_NTS);
+            Assert.Equal(DAM_SUCCESS, ndam.dam_addOutputRow(stmt, row));
+        }
+        Assert.Equal("c:OUT_NAME/1/2=n0\nc:OUT_NAME/1/2=n1\n", Text(stmt, OUTROWS));
+    }
+
+    [Fact]
+    public void RowSetsHoldTheirRowsAndJoinToARow()
+    {
+        int stmt = Statement(("ID", XO_TYPE_INTEGER, 1));
+        int set = ndam.dam_allocRowSet(stmt), outer = ndam.dam_allocRow(stmt);
+        for (int i = 1; i <= 2; i++)
+        {
+            int row = ndam.dam_allocRow(stmt);
+            ndam.dam_addIntValToRow(stmt, row, ndam.dam_getColByNum(stmt, 1), i, 4);
+            Assert.Equal(DAM_SUCCESS, ndam.dam_addRowToRowSet(set, row));
+        }
+        ndam.dam_addIntValToRow(stmt, outer, ndam.dam_getColByNum(stmt, 1), 0, 4);
+        Assert.Equal(DAM_SUCCESS, ndam.dam_addJoinRowSet(set, outer));
+        Assert.Equal("c:ID/4/4=0 join{c:ID/4/4=1 | c:ID/4/4=2}", Text(outer));
+        ndam.dam_freeRowSet(set);
+        Assert.Equal(K_FREED, host_get(set, 0));
+        Assert.Equal(DAM_FAILURE, ndam.dam_addJoinRowSet(set, outer));
+    }
+}
