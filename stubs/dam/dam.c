@@ -436,7 +436,13 @@ void *damex_getNextCaseElem(void *hlist) { return NEXT((O *)hlist, ITEMS); }
 void *damex_getFirstTableQueryVal(void *hquery) { return FIRST((O *)hquery, VALUES); }
 void *damex_getNextTableQueryVal(void *hquery) { return NEXT((O *)hquery, VALUES); }
 void *dam_getTableStmt(void *hstmt_outer, int iTableNum) { return hstmt_outer ? by_num(&((O *)hstmt_outer)->l[JOINS], iTableNum) : NULL; }
-void *dam_getNextJoinStmt(void *hstmt_outer) { return NEXT((O *)hstmt_outer, JOINS); }
+/* Each call gives the next join statement, null after the last; the call after that starts over. */
+void *dam_getNextJoinStmt(void *hstmt_outer)
+{
+    O *o = NEXT((O *)hstmt_outer, JOINS);
+    if (!o && hstmt_outer) ((O *)hstmt_outer)->l[JOINS].cur = 0;
+    return o;
+}
 void *dam_getViewQuery(void *hstmt) { return hstmt ? ((O *)hstmt)->link[L_VIEW] : NULL; }
 
 void *dam_getMemTree(void *hstmt)
