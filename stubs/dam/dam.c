@@ -626,8 +626,6 @@ static void put_w(Out *o, const W *s, int n)
     }
 }
 
-static void put_obj(Out *o, O *x);
-
 /* A value: how it names its column, the column, its type and length, and the value itself. */
 static void put_val(Out *o, O *v)
 {
