@@ -1,18 +1,11 @@
-using System.Collections.Generic;
 using openaccess;
 using Xunit;
+using static ConditionTests;
 using static DamHost;
 using static oanet.sql.OaSqlConstants;
 
 public class ColumnTests
 {
-    static string Walk(int first, System.Func<int> next)
-    {
-        var names = new List<string>();
-        for (int c = first; c != 0; c = next()) names.Add(Text(c));
-        return string.Join(",", names);
-    }
-
     [Fact]
     public void ReadsTheQueryColumnsByUsage()
     {

@@ -381,13 +381,17 @@ void *dam_getNextInsertRow(void *hstmt) { return NEXT((O *)hstmt, INSERTS); }
 void *damex_getFirstInsertRow(void *hrowlist) { return FIRST((O *)hrowlist, ITEMS); }
 void *damex_getNextInsertRow(void *hrowlist) { return NEXT((O *)hrowlist, ITEMS); }
 
-void *dam_getFirstValueSet(void *hstmt, void *hrow)
+/* A walk of a row's values whose place is kept on the holder (a statement or a query). */
+static O *first_value(O *holder, O *row)
 {
-    if (!hstmt) return NULL;
-    ((O *)hstmt)->walk = hrow;
-    return FIRST((O *)hrow, VALUES);
+    if (!holder) return NULL;
+    holder->walk = row;
+    return FIRST(row, VALUES);
 }
-void *dam_getNextValueSet(void *hstmt) { return hstmt ? NEXT(((O *)hstmt)->walk, VALUES) : NULL; }
+static O *next_value(O *holder) { return holder ? NEXT(holder->walk, VALUES) : NULL; }
+
+void *dam_getFirstValueSet(void *hstmt, void *hrow) { return first_value(hstmt, hrow); }
+void *dam_getNextValueSet(void *hstmt) { return next_value(hstmt); }
 void *dam_getColToSet(void *hrowelem) { return hrowelem ? ((O *)hrowelem)->link[L_REF] : NULL; }
 
 /* The target row with the statement's SET values in place of its own. */
@@ -410,13 +414,8 @@ void *dam_getNextValExp(void *hlist) { return NEXT((O *)hlist, ITEMS); }
 void *damex_getFirstValExp(void *hlist) { return FIRST((O *)hlist, ITEMS); }
 void *damex_getNextValExp(void *hlist) { return NEXT((O *)hlist, ITEMS); }
 
-void *damex_getFirstInsertValueExp(void *hquery, void *hrow)
-{
-    if (!hquery) return NULL;
-    ((O *)hquery)->walk = hrow;
-    return FIRST((O *)hrow, VALUES);
-}
-void *damex_getNextInsertValueExp(void *hquery) { return hquery ? NEXT(((O *)hquery)->walk, VALUES) : NULL; }
+void *damex_getFirstInsertValueExp(void *hquery, void *hrow) { return first_value(hquery, hrow); }
+void *damex_getNextInsertValueExp(void *hquery) { return next_value(hquery); }
 
 int dam_getValueTypeOfExp(void *pMemTree, void *hlist, void *hexp) { return hexp ? ((O *)hexp)->type : XO_NULL_DATA; }
 
