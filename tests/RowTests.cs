@@ -28,7 +28,7 @@ public class RowTests
         ndam.dam_addTimeStampValToRow(stmt, row, col(11), ref ts, 40);
         Assert.Equal(DAM_SUCCESS, ndam.dam_addRowToTable(stmt, row));
         Assert.Equal("c:ID/4/4=42; c:NAME/1/3=Ann; c:BIG/-5/8=1099511627776; c:S/5/2=-7; c:T/-6/1=200; c:B/-7/1=1; c:F/7/4=1.5; c:D/8/8=2.25; "
-            + "c:BIN/-2/2=cafe; c:W/-8/3=Zoë; c:TS/11/40=2021-02-03 14:05:09.250000000\n", Text(stmt, ROWS));
+            + "c:BIN/-2/2=cafe; c:W/-8/3=Zoë; c:TS/11/40=2021-03-03 14:05:09.250000000\n", Text(stmt, ROWS));
     }
 }
 

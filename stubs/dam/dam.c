@@ -640,8 +640,8 @@ static void put_val(Out *o, O *v)
     case XO_TYPE_BIGINT: put(o, "%lld", (long long)*(int64_t *)v->data); break;
     case XO_TYPE_REAL: case XO_TYPE_DOUBLE: put(o, "%.9g", num_of(v)); break;
     case XO_TYPE_TIMESTAMP: {
-        int32_t *t = v->data; /* raw fields: the month is zero-based */
-        put(o, "%d-%02d-%02d %02d:%02d:%02d.%09d", t[5], t[4], t[3], t[2], t[1], t[0], t[9]);
+        int32_t *t = v->data; /* the month is stored zero-based; shown as the calendar month */
+        put(o, "%d-%02d-%02d %02d:%02d:%02d.%09d", t[5], t[4] + 1, t[3], t[2], t[1], t[0], t[9]);
         break;
     }
     default:
