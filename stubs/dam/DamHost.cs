@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using static oanet.sql.OaSqlConstants;
 
 internal static class DamHost
 {
@@ -45,11 +46,11 @@ internal static class DamHost
     {
         switch (value)
         {
-            case int i: return host_val(parent, slot, col, 4, BitConverter.GetBytes(i), 4);
-            case long l: return host_val(parent, slot, col, -5, BitConverter.GetBytes(l), 8);
-            case double d: return host_val(parent, slot, col, 8, BitConverter.GetBytes(d), 8);
-            case string s: return host_val(parent, slot, col, -8, Encoding.Unicode.GetBytes(s + "\0"), -3);
-            default: return host_val(parent, slot, col, 4, null, -1);
+            case int i: return host_val(parent, slot, col, XO_TYPE_INTEGER, BitConverter.GetBytes(i), 4);
+            case long l: return host_val(parent, slot, col, XO_TYPE_BIGINT, BitConverter.GetBytes(l), 8);
+            case double d: return host_val(parent, slot, col, XO_TYPE_DOUBLE, BitConverter.GetBytes(d), 8);
+            case string s: return host_val(parent, slot, col, XO_TYPE_WCHAR, Encoding.Unicode.GetBytes(s + "\0"), XO_NTS);
+            default: return host_val(parent, slot, col, XO_TYPE_INTEGER, null, XO_NULL_DATA);
         }
     }
 }

@@ -573,10 +573,11 @@ int host_schema(int stmt, int listType, int kind, const W **values)
 {
     O *list = by_num(&H(stmt)->l[SCHEMA], listType), *o;
     char *b = alloc(SCHEMAOBJ_SIZE);
+    const F *fields = fields_of(kind);
     if (!list) { list = new_obj(H(stmt), K_LIST); list->num = listType; push(&H(stmt)->l[SCHEMA], list); }
     *(int32_t *)b = kind;
-    for (int i = 0; fields_of(kind)[i].marker; i++) {
-        const F *f = &fields_of(kind)[i];
+    for (int i = 0; fields[i].marker; i++) {
+        const F *f = &fields[i];
         char *m = b + 4 * f->marker, *v = m + 4;
         const W *s = values[i];
         int room = (f[1].marker ? 4 * f[1].marker : SCHEMAOBJ_SIZE) - 4 * f->marker - 4; /* up to the next marker */
