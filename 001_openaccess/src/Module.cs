@@ -1026,8 +1026,8 @@
                 float r1 = ((float*)pData)[0];
                 obj = r1;
                 break;
-            // Codes 9, 10 and 11 all produce a full DateTime, so a value without a date or time
-            // part still gets the defaults that CreateDateTimeObj applies.
+            // Codes 9, 10 and 11 all produce a full DateTime through CreateDateTimeObj, which applies
+            // no defaults, so a DATE or TIME value must still carry a valid year, month and day.
             case 9:
             case 10:
             case 11:
@@ -1294,8 +1294,8 @@
             case 2:
                 // Unlike the other kinds, column strings are read through a pointer stored at the
                 // value offset, not from an inline buffer. For example, the 32-bit value at byte
-                // 28 is the address of the name. The narrow spacing of markers (3 integers for a
-                // string, 2 for a short or int) matches this pointer-sized layout.
+                // 28 is the address of the table qualifier. The narrow spacing of markers (3 integers
+                // for a string, 2 for a short or int) matches this pointer-sized layout.
                 obj = new oanet.sql.schemaobj_column(
                 ((*((Int32*)pSearchObj + 6)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)(*(Int32*)((byte*)pSearchObj + 28)))) : null,
                 ((*((Int32*)pSearchObj + 9)) != -1) ? (Module.CreateStringObjectFromWstr((ushort*)(*(Int32*)((byte*)pSearchObj + 40)))) : null,
